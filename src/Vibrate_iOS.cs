@@ -26,6 +26,11 @@ public class Vibrate_iOS : MonoBehaviour
 		DontDestroyOnLoad(mInstance);
 	}
 	
+	public void Vibrate(long VibrateTime)
+	{
+		StartCoroutine(LoopVibrate(VibrateTime));
+	}
+	
 	private IEnumerator LoopVibrate(long VibrateTime)
 	{
 		Debug.Log("vibration start");

@@ -10,6 +10,7 @@ namespace UnityEngine
 	public class MonoBehaviour : Object
 	{
 		public Object gameObject { get { return this; } }
+		public void StartCoroutine(System.Collections.IEnumerator routine) { while (routine.MoveNext()) { } }
 	}
 
 	public static class Debug
